@@ -74,7 +74,7 @@ namespace DeviceCommon
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                string str = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+                string str = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
                 Assembly assembly = Assembly.GetExecutingAssembly();
                 string nameFile = assembly.GetName().Name + ".dll";
                 string OrgPath = str + @"\" + nameFile;

@@ -48,7 +48,7 @@ namespace SmartDeviceTree
 		/// <param name="e"></param>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            FormDeviceTree fAct = (FormDeviceTree)this.Parent;
+            FormDeviceTree_Big fAct = (FormDeviceTree_Big)this.Parent;
 
             fAct.SetKey(e.KeyChar);
         }

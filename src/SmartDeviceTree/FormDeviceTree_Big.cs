@@ -134,7 +134,7 @@ namespace SmartDeviceTree
 			try
 			{
 				szDelimeter = ",";
-				szAppPath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+				szAppPath = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 				szList = wsTerminal.GetListAutoUpdate();
 				szDll = szList.Split(szDelimeter.ToCharArray());
 				
@@ -268,7 +268,7 @@ namespace SmartDeviceTree
 			try
 			{
                 //Odstraníme dřívější tlačítka
-				foreach(Control ctControl in this.Controls)
+				foreach(Control ctControl in new System.Collections.ArrayList(this.Controls))
 				{
 					if(ctControl.GetType() == typeof(ButtonTree))
 					{
@@ -333,7 +333,7 @@ namespace SmartDeviceTree
 							nCountColumns++;
 						}
                         btn.Size = new System.Drawing.Size(164, 42);
-						btn.Text = "&" + btn.szZkratka + " " + oValue.ToString();
+						btn.Text = "&" + btn.szZkratka + " " + drItem["szTitle"].ToString();
 						this.Controls.Add(btn);
 
 						oValue = drItem["lIDTree"];
@@ -386,7 +386,7 @@ namespace SmartDeviceTree
 
 		private void ClearOldTree()
 		{
-			foreach(Control ctControl in this.Controls)
+			foreach(Control ctControl in new System.Collections.ArrayList(this.Controls))
 			{
 				if(ctControl.GetType() == typeof(ButtonTree))
 				{
@@ -617,7 +617,7 @@ namespace SmartDeviceTree
 					if(m_nTypView == 0)
 					{
 						//Přihlášení
-						FormDeviceTree pnl = (FormDeviceTree)this.Parent;
+						FormDeviceTree_Big pnl = (FormDeviceTree_Big)this.Parent;
 						pnl.Prihlaseni();
                         //Kontrola Autoupdate
                         pnl.CheckAutoUpdate();
@@ -741,7 +741,7 @@ namespace SmartDeviceTree
 							btn.szZkratka = oValue.ToString();
 						btn.Location = new System.Drawing.Point(24, nOctLocation_Y + nYadd);
 						btn.Size = new System.Drawing.Size(112, 20);
-						btn.Text = "&" + btn.szZkratka + " " + oValue.ToString();
+						btn.Text = "&" + btn.szZkratka + " " + drItem["szTitle"].ToString();
 						submenu.Controls.Add(btn);
 
 						oValue = drItem["lIDTree"];

@@ -333,7 +333,7 @@ namespace SmartDeviceTree
 
                 object objSource;
 
-                exePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+                exePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                 m_dsLoginData.ReadXml(exePath + "\\" + szFile);
                 dtLogin = m_dsLoginData.Tables[0];
                 if (dtLogin != null)
@@ -494,7 +494,7 @@ namespace SmartDeviceTree
                 // data, without a diff of the edits.
                 m_dsLoginData.AcceptChanges();
 
-                exePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+                exePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                 m_dsLoginData.WriteXml(exePath + "\\BHTini.xml");
                 m_bLoginSaved = true;
             }

@@ -239,7 +239,7 @@ namespace SmartDeviceTree
         //******************************************************************************
         private void NastavVelikostFormulare()
         {
-            NERO.WindowsCE.Interop.FullScreen.StartFullScreen(this);
+            ELLEMEX.WindowsCE.Interop.FullScreen.StartFullScreen(this);
             System.Drawing.Size s = new System.Drawing.Size(this.Size.Width, this.Size.Height - 20);
             this.Size = s;
         }
@@ -287,7 +287,7 @@ namespace SmartDeviceTree
                 {
                     n = 0;
                     szPath = System.IO.Path.GetDirectoryName(
-                        System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+                        System.Reflection.Assembly.GetExecutingAssembly().Location);
                     m_dsLoginData.ReadXml(szPath + "\\" + szFile);
                     dataTable = m_dsLoginData.Tables[0];
                     if (dataTable != null)
@@ -425,7 +425,7 @@ namespace SmartDeviceTree
                 }
                 m_dsLoginData.AcceptChanges();
                 string szPath = System.IO.Path.GetDirectoryName(
-                   System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+                   System.Reflection.Assembly.GetExecutingAssembly().Location);
                 m_dsLoginData.WriteXml(szPath + "\\BHTini.xml");
                 m_bLoginSaved = true;
             }

@@ -83,11 +83,13 @@ namespace DeviceCommon
                 iDocLen = m_wsTerminal.GetDocumentLen(assembly.GetName().Name);
                 if (iDocLen != 0)
                 {
-                    FileStream fs = new FileStream(OrgPath.Insert(OrgPath.LastIndexOf("."), "_Upd"), FileMode.Create, System.IO.FileAccess.ReadWrite);
                     byte[] blob = new byte[iDocLen];
                     blob = m_wsTerminal.GetDocument(assembly.GetName().Name);
-                    if (blob != null) fs.Write(blob, 0, iDocLen);
-                    fs.Close();
+                    using (FileStream fs = new FileStream(OrgPath.Insert(OrgPath.LastIndexOf("."), "_Upd"), FileMode.Create, System.IO.FileAccess.ReadWrite))
+                    {
+                        if (blob != null) fs.Write(blob, 0, iDocLen);
+                        fs.Close();
+                    }
                }
             }
             catch (System.Exception ex)

@@ -151,7 +151,8 @@ namespace SmartDeviceTree
 						MessageBox.Show("Připravena nová verze modulu " + szDll[nNumList] + "! Bude provedena aktualizace!", "Instalace nové verze", buttons,  MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2);
 						if(System.IO.File.Exists(szPathBackup))
 							System.IO.File.Delete(szPathBackup);
-						System.IO.File.Move(szPathTarget, szPathBackup);
+						if(System.IO.File.Exists(szPathTarget))
+							System.IO.File.Move(szPathTarget, szPathBackup);
 						System.IO.File.Move(szPathSource, szPathTarget);
 						System.IO.File.Delete(szPathSource);
 					}
@@ -550,6 +551,7 @@ namespace SmartDeviceTree
 					formSubMenu.Text = "podmenu";
 					GetSubmenu(formSubMenu);
 					formSubMenu.ShowDialog();
+					formSubMenu.Dispose();
 				}
 				#endregion
 				else
@@ -600,11 +602,15 @@ namespace SmartDeviceTree
                                 propInfo8.SetValue(formActivity, CultureInfo, null);
 
 								formActivity.ShowDialog();
-								formActivity.Dispose();
 							}
 							catch (Exception x)
 							{
 								MessageBox.Show("Chyba v aktivaci modulu. " + x.Message, "!!! Chyba !!!");
+							}
+							finally
+							{
+								if(formActivity != null)
+									formActivity.Dispose();
 							}
 						}
 						else

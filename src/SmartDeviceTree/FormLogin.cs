@@ -56,6 +56,11 @@ namespace SmartDeviceTree
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+                klavesnice.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -273,8 +278,8 @@ namespace SmartDeviceTree
             try
             {
                 // The bar is turned off while the code is handled so a second read cannot arrive
-                // in the middle. The finally block turns it back on, even after Close;
-                // FormLogin_Closed then turns it off for good.
+                // in the middle. The finally block turns it back on only while the form is still
+                // shown; after Close it stays off, as FormLogin_Closed leaves it.
                 _scanner.DisableBar();
 
                 string code = e.ScannerCode;
@@ -304,7 +309,8 @@ namespace SmartDeviceTree
             }
             finally
             {
-                _scanner.EnableBar();
+                if (this.Visible)
+                    _scanner.EnableBar();
             }
         }
 
@@ -375,7 +381,7 @@ namespace SmartDeviceTree
                     // terminal number and beep. If several rows are flagged, the last one wins,
                     // both for nio and for these values.
                     objSource = drLogin[3];
-                    if (objSource != null && (Convert.ToInt32(objSource) > 0))
+                    if (objSource != null && objSource.ToString().Length > 0 && (Convert.ToInt32(objSource) > 0))
                     {
                         nio = i;
                         objSource = drLogin[2];
@@ -533,7 +539,7 @@ namespace SmartDeviceTree
         }
 
         /// <summary>
-        /// Enter moves focus along the fields in order: service, user, password, beep, OK.
+        /// Enter moves focus along the fields in order: service, user, password, beep (when shown), OK.
         /// </summary>
         private void textUser_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
@@ -559,7 +565,10 @@ namespace SmartDeviceTree
             switch (inputCharacter)
             {
                 case (char)Keys.Enter:
-                    this.checkBeep.Focus();
+                    if (this.checkBeep.Visible)
+                        this.checkBeep.Focus();
+                    else
+                        this.butOK.Focus();
                     e.Handled = true;
                     break;
                 default:

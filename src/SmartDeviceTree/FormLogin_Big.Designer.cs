@@ -50,6 +50,11 @@ namespace SmartDeviceTree
         /// <param name="disposing">hodnota true, když by se měl spravovaný prostředek odstranit; jinak false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+                klavesnice.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -271,7 +276,8 @@ namespace SmartDeviceTree
             }
             finally
             {
-                _scanner.EnableBar();
+                if (Visible)
+                    _scanner.EnableBar();
             }
 
         }
@@ -318,7 +324,7 @@ namespace SmartDeviceTree
                             || objValue.GetType() == typeof(System.Int32))
                             dataStore[n].szAdresa = objValue.ToString();
                         objValue = dataRow[3];
-                        if (objValue != null && Convert.ToInt32(objValue) > 0)
+                        if (objValue != null && objValue.ToString().Length > 0 && Convert.ToInt32(objValue) > 0)
                         {
                             nSelectIndex = n;
 

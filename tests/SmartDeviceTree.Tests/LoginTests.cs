@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
@@ -64,6 +65,34 @@ namespace SmartDeviceTree.Tests
             Assert.Equal("svoboda", ini.Rows[3]["szLastUser"]);
             Assert.Equal("0", ini.Rows[3]["nBeep"].ToString());
             Assert.Equal("novak", ini.Rows[0]["szLastUser"]);
+        }
+
+        [Fact]
+        public void EmptyOrMissingSelectionFlagsLeaveEveryServiceInBothDialogs()
+        {
+            // Expedice gets an empty flag, Aktualizace none at all.
+            string file = Path.Combine(Ui.Folder, "BHTini.xml");
+            string[] rows = File.ReadAllText(file).Split(new[] { "<Table>" }, StringSplitOptions.None);
+            rows[2] = rows[2].Replace("<nSelect>0</nSelect>", "<nSelect></nSelect>");
+            rows[3] = rows[3].Replace("<nSelect>0</nSelect>", "");
+            File.WriteAllText(file, string.Join("<Table>", rows));
+
+            List<string> loaded = new List<string>();
+            foreach (Func<Form> dialog in new Func<Form>[] { () => new FormLogin_Big(), () => new FormLogin() })
+            {
+                Ui.Run(delegate
+                {
+                    Ui.Watch(form => form is FormLogin_Big || form is FormLogin, delegate (Form form)
+                    {
+                        ComboBox combo = Ui.Find<ComboBox>(form, "comboSluzba");
+                        loaded.Add(combo.Items.Count + " " + combo.Text + " " + Ui.Find<TextBox>(form, "textUser").Text);
+                        Ui.Find<Button>(form, "butStorno").PerformClick();
+                    });
+                    dialog().ShowDialog();
+                });
+            }
+
+            Assert.Equal(new[] { "4 Sklad novak", "4 Sklad novak" }, loaded);
         }
 
         [Fact]

@@ -403,8 +403,7 @@ namespace SmartDeviceTree
 
 		private void FormBHTTree_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			char cText = e.KeyChar;
-			SetKey(cText);
+			SetKey(e.KeyChar);
 		}
 		public void SetKey(char cText)
 		{
@@ -423,7 +422,6 @@ namespace SmartDeviceTree
 
 		private void butLogin_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			char cText = e.KeyChar;
 			base.OnKeyPress(e);
 			e.Handled = true;
 		}
@@ -704,7 +702,7 @@ namespace SmartDeviceTree
 				btn.szUser = szUser;
 				btn.szHeslo = szHeslo;
 				btn.szIPAdresa = szIPAdresa;
-				btn.szZkratka = '0'.ToString();
+				btn.szZkratka = "0";
 				btn.Location = new System.Drawing.Point(24, 8);
 				btn.Size = new System.Drawing.Size(112, 20);
 				btn.Text = "&0 Zpět";
@@ -801,7 +799,7 @@ namespace SmartDeviceTree
 					e.Handled = true;
 					CallActivity();
 				}
-				else if( e.KeyChar == (char)13 ) // Enter
+				else if( e.KeyChar == (char)Keys.Enter )
 				{
 					e.Handled = true;
 				}

@@ -524,10 +524,7 @@ namespace SmartDeviceTree
 
         private void comboSluzba_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            char inputCharacter;
-
-            inputCharacter = e.KeyChar;
-            switch(inputCharacter)
+            switch(e.KeyChar)
             {
                 case (char)Keys.Enter:
                     this.textUser.Focus();
@@ -543,10 +540,7 @@ namespace SmartDeviceTree
         /// </summary>
         private void textUser_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            char inputCharacter;
-
-            inputCharacter = e.KeyChar;
-            switch (inputCharacter)
+            switch (e.KeyChar)
             {
                 case (char)Keys.Enter:
                     this.textHeslo.Focus();
@@ -559,10 +553,7 @@ namespace SmartDeviceTree
 
         private void textHeslo_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            char inputCharacter;
-
-            inputCharacter = e.KeyChar;
-            switch (inputCharacter)
+            switch (e.KeyChar)
             {
                 case (char)Keys.Enter:
                     if (this.checkBeep.Visible)
@@ -578,10 +569,7 @@ namespace SmartDeviceTree
 
         private void checkBeep_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            char inputCharacter;
-
-            inputCharacter = e.KeyChar;
-            switch (inputCharacter)
+            switch (e.KeyChar)
             {
                 case (char)Keys.Enter:
                     this.butOK.Focus();
@@ -598,10 +586,7 @@ namespace SmartDeviceTree
         /// </summary>
         private void butStorno_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            char inputCharacter;
-
-            inputCharacter = e.KeyChar;
-            switch(inputCharacter)
+            switch(e.KeyChar)
             {
                 case '1':
                     this.butOK.Focus();
@@ -626,10 +611,7 @@ namespace SmartDeviceTree
         /// </summary>
         private void butOK_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            char inputCharacter;
-
-            inputCharacter = e.KeyChar;
-            switch(inputCharacter)
+            switch(e.KeyChar)
             {
                 case '0':
                     this.butStorno.Focus();

@@ -508,8 +508,7 @@ namespace SmartDeviceTree
 
         private void comboSluzba_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            char chLastInput = e.KeyChar;
-            if (chLastInput != 13)
+            if (e.KeyChar != (char)Keys.Enter)
                 return;
             textUser.Focus();
             e.Handled = true;
@@ -517,8 +516,7 @@ namespace SmartDeviceTree
         //******************************************************************************
         private void textUser_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            char chLastInput = e.KeyChar;
-            if (chLastInput != 13)
+            if (e.KeyChar != (char)Keys.Enter)
                 return;
             textHeslo.Focus();
             e.Handled = true;
@@ -527,8 +525,7 @@ namespace SmartDeviceTree
         //******************************************************************************
         private void textHeslo_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            char chLastInput = e.KeyChar;
-            if (chLastInput != 13)
+            if (e.KeyChar != (char)Keys.Enter)
                 return;
             checkBeep.Focus();
             e.Handled = true;
@@ -537,8 +534,7 @@ namespace SmartDeviceTree
         //******************************************************************************
         private void checkBeep_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            char chLastInput = e.KeyChar;
-            if (chLastInput != 13)
+            if (e.KeyChar != (char)Keys.Enter)
                 return;
             butOK.Focus();
             e.Handled = true;
@@ -547,8 +543,7 @@ namespace SmartDeviceTree
         //******************************************************************************
         private void butStorno_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            char chLastInput = e.KeyChar;
-            switch (chLastInput)
+            switch (e.KeyChar)
             {
                 case '1':
                     butOK.Focus();
@@ -557,7 +552,7 @@ namespace SmartDeviceTree
                     e.Handled = true;
                     break;
                 case '0':
-                case (char)13: //return
+                case (char)Keys.Enter:
                     DialogResult = DialogResult.Cancel;
                     Close();
                     e.Handled = true;
@@ -568,8 +563,7 @@ namespace SmartDeviceTree
         //******************************************************************************
         private void butOK_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            char chLastInput = e.KeyChar;
-            switch (chLastInput)
+            switch (e.KeyChar)
             {
                 case '0': // CANCEL 
                     butStorno.Focus();
@@ -578,7 +572,7 @@ namespace SmartDeviceTree
                     e.Handled = true;
                     break;
                 case '1':
-                case (char)13: //return
+                case (char)Keys.Enter:
                     DialogResult = DialogResult.OK;
                     Close();
                     e.Handled = true;

@@ -79,16 +79,13 @@ namespace DeviceCommon
                 string nameFile = assembly.GetName().Name + ".dll";
                 string OrgPath = str + @"\" + nameFile;
                 int iDocLen;
-                MemoryStream ms = new MemoryStream();
                 iDocLen = m_wsTerminal.GetDocumentLen(assembly.GetName().Name);
                 if (iDocLen != 0)
                 {
-                    byte[] blob = new byte[iDocLen];
-                    blob = m_wsTerminal.GetDocument(assembly.GetName().Name);
+                    byte[] blob = m_wsTerminal.GetDocument(assembly.GetName().Name);
                     using (FileStream fs = new FileStream(OrgPath.Insert(OrgPath.LastIndexOf("."), "_Upd"), FileMode.Create, System.IO.FileAccess.ReadWrite))
                     {
                         if (blob != null) fs.Write(blob, 0, iDocLen);
-                        fs.Close();
                     }
                }
             }

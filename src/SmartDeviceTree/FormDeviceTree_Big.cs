@@ -95,12 +95,10 @@ namespace SmartDeviceTree
 
 		private void FormBHTTree_Load(object sender, System.EventArgs e)
 		{
-			Size size;
 			try
 			{
                 FullScreen.StartFullScreen(this);
-                size = new Size(this.Size.Width, this.Size.Height - 20);
-				this.Size = size;
+				this.Size = new Size(this.Size.Width, this.Size.Height - 20);
 				Application.DoEvents();
 
 				_pleaseWaitDlg.Close();
@@ -113,7 +111,7 @@ namespace SmartDeviceTree
 			{
 				string szMsg;
 
-				szMsg = "Load zachycena chyba:" + Ex.Message.ToString();
+				szMsg = "Load zachycena chyba:" + Ex.Message;
 				MessageBox.Show(szMsg);
 			}
 
@@ -161,7 +159,7 @@ namespace SmartDeviceTree
 			catch(Exception exMsg)
 			{
 				string szMsg;
-				szMsg = "CheckAutoUpdate zachycena chyba:" + exMsg.Message.ToString();
+				szMsg = "CheckAutoUpdate zachycena chyba:" + exMsg.Message;
 				MessageBox.Show(szMsg);
 			}
 		}

@@ -222,9 +222,6 @@ namespace SmartDeviceTree
             NastavVelikostFormulare();
             NastavDialogPodleKultury();
 
-            DataSet ds = new DataSet();
-            string exePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
-            
             m_dsLoginData = new DataSet();
             FillComboLogin("BHTini.xml", "Table");
 
@@ -273,7 +270,7 @@ namespace SmartDeviceTree
         /// </summary>
         private void _scanner_Done(object sender, Scanner.InterfaceDevice.ActionReadScannerCodeEventArgs e)
         {
-            const string SEPARATOR = "$";
+            const char SEPARATOR = '$';
 
             try
             {
@@ -287,7 +284,7 @@ namespace SmartDeviceTree
                 // Roztrhej cárový dod na jednotlivé části
                 string[] cteci;
                 char[] delimiter = new char[1];
-                delimiter[0] = System.Convert.ToChar(SEPARATOR);
+                delimiter[0] = SEPARATOR;
                 cteci = code.Split(delimiter);
 
 
@@ -320,8 +317,7 @@ namespace SmartDeviceTree
             FullScreen.StartFullScreen(this);
             // Takes 20 pixels off the full-screen height so the form stays above the bottom part
             // of the screen.
-            var vel = new Size(this.Size.Width, this.Size.Height - 20);
-            this.Size = vel;
+            this.Size = new Size(this.Size.Width, this.Size.Height - 20);
         }
 
         public bool FillComboLogin(string szFile, string szTable)
@@ -467,15 +463,13 @@ namespace SmartDeviceTree
             try
             {
                 DataTable dtLoginData;
-                DataRow drUserData;
                 string szService;
                 object obj;
                 string exePath;
 
-                dtLoginData = m_dsLoginData.Tables[0] as DataTable;
-                foreach (DataRow dr in dtLoginData.Rows)
+                dtLoginData = m_dsLoginData.Tables[0];
+                foreach (DataRow drUserData in dtLoginData.Rows)
                 {
-                    drUserData = dr as DataRow;
                     obj = drUserData["szService"];
                     if (obj != null)
                     {

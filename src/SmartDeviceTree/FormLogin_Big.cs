@@ -245,8 +245,7 @@ namespace SmartDeviceTree
         private void NastavVelikostFormulare()
         {
             ELLEMEX.WindowsCE.Interop.FullScreen.StartFullScreen(this);
-            System.Drawing.Size s = new System.Drawing.Size(this.Size.Width, this.Size.Height - 20);
-            this.Size = s;
+            this.Size = new System.Drawing.Size(this.Size.Width, this.Size.Height - 20);
         }
 
         //******************************************************************************
@@ -257,7 +256,7 @@ namespace SmartDeviceTree
                 _scanner.DisableBar();
                 string szCode = e.ScannerCode;
                 string[] aCodeSplit;
-                char[] delimiterChars = {Convert.ToChar("$")};
+                char[] delimiterChars = {'$'};
                 aCodeSplit = szCode.Split(delimiterChars);
                 if (aCodeSplit.Length == 2)
                 {
@@ -290,90 +289,87 @@ namespace SmartDeviceTree
                 int n;
                 System.Data.DataTable dataTable;
                 string szPath;
+                n = 0;
+                szPath = System.IO.Path.GetDirectoryName(
+                    System.Reflection.Assembly.GetExecutingAssembly().Location);
+                m_dsLoginData.ReadXml(szPath + "\\" + szFile);
+                dataTable = m_dsLoginData.Tables[0];
+                if (dataTable != null)
                 {
-                    n = 0;
-                    szPath = System.IO.Path.GetDirectoryName(
-                        System.Reflection.Assembly.GetExecutingAssembly().Location);
-                    m_dsLoginData.ReadXml(szPath + "\\" + szFile);
-                    dataTable = m_dsLoginData.Tables[0];
-                    if (dataTable != null)
+                    n = dataTable.Rows.Count;
+                    this.dataStore = new struLoginData[n];
+                }
+                else
+                {
+                    System.Windows.Forms.MessageBox.Show("nenactena data");
+                    return false;
+                }
+                string szLastUser="";
+                int nSelectIndex = -1;
+                n = 0;
+                while (n < dataTable.Rows.Count)
+                {
+                    System.Data.DataRow dataRow;
+                    dataRow = m_dsLoginData.Tables[0].Rows[n];
+                    dataStore[n].nID = n;
+                    Object objValue = dataRow[0];
+                    if (objValue.GetType() == typeof(System.String) 
+                        || objValue.GetType() == typeof(System.Int32))
+                        dataStore[n].szText = objValue.ToString();
+                    objValue = dataRow[1];
+                    if (objValue.GetType() == typeof(System.String) 
+                        || objValue.GetType() == typeof(System.Int32))
+                        dataStore[n].szAdresa = objValue.ToString();
+                    objValue = dataRow[3];
+                    if (objValue != null && objValue.ToString().Length > 0 && Convert.ToInt32(objValue) > 0)
                     {
-                        n = dataTable.Rows.Count;
-                        this.dataStore = new struLoginData[n];
-                    }
-                    else
-                    {
-                        System.Windows.Forms.MessageBox.Show("nenactena data");
-                        return false;
-                    }
-                    string szLastUser="";
-                    System.Data.DataRow oLastRow = null;
-                    int nSelectIndex = -1;
-                    n = 0;
-                    while (n < dataTable.Rows.Count)
-                    {
-                        System.Data.DataRow dataRow;
-                        dataRow = m_dsLoginData.Tables[0].Rows[n];
-                        dataStore[n].nID = n;
-                        Object objValue = dataRow[0];
-                        if (objValue.GetType() == typeof(System.String) 
-                            || objValue.GetType() == typeof(System.Int32))
-                            dataStore[n].szText = objValue.ToString();
-                        objValue = dataRow[1];
-                        if (objValue.GetType() == typeof(System.String) 
-                            || objValue.GetType() == typeof(System.Int32))
-                            dataStore[n].szAdresa = objValue.ToString();
-                        objValue = dataRow[3];
-                        if (objValue != null && objValue.ToString().Length > 0 && Convert.ToInt32(objValue) > 0)
+                        nSelectIndex = n;
+
+                        objValue = dataRow[2];
+                        if (objValue != null)
                         {
-                            nSelectIndex = n;
-
-                            objValue = dataRow[2];
-                            if (objValue != null)
+                            if (objValue.GetType() == typeof(System.String))
                             {
-                                if (objValue.GetType() == typeof(System.String))
-                                {
 
-                                    szLastUser = objValue.ToString();
-                                    objValue = dataRow[4];
-                                    if (objValue != null)
+                                szLastUser = objValue.ToString();
+                                objValue = dataRow[4];
+                                if (objValue != null)
+                                {
+                                    if (objValue.GetType() == typeof(System.String) ||
+                                        objValue.GetType() == typeof(System.Int32))
                                     {
-                                        if (objValue.GetType() == typeof(System.String) ||
-                                            objValue.GetType() == typeof(System.Int32))
-                                        {
-                                            m_nIDBht = Convert.ToInt32(objValue);
-                                            txtTerminal.Text = m_nIDBht.ToString();
-                                        }
+                                        m_nIDBht = Convert.ToInt32(objValue);
+                                        txtTerminal.Text = m_nIDBht.ToString();
                                     }
-                                    objValue = dataRow[5];
-                                    if (objValue != null)
+                                }
+                                objValue = dataRow[5];
+                                if (objValue != null)
+                                {
+                                    if (objValue.GetType() == typeof(System.String) ||
+                                        objValue.GetType() == typeof(System.Int32))
                                     {
-                                        if (objValue.GetType() == typeof(System.String) ||
-                                            objValue.GetType() == typeof(System.Int32))
-                                        {
-                                            m_nBeep = Convert.ToInt32(objValue);
-                                            if (m_nBeep == 0)
-                                                checkBeep.Checked = false;
-                                            else
-                                                checkBeep.Checked = true;
-                                        }
+                                        m_nBeep = Convert.ToInt32(objValue);
+                                        if (m_nBeep == 0)
+                                            checkBeep.Checked = false;
+                                        else
+                                            checkBeep.Checked = true;
                                     }
                                 }
                             }
                         }
-                        ++n;
                     }
-                    this.comboSluzba.DataSource = dataStore;
-                    comboSluzba.ValueMember = "nID";
-                    comboSluzba.DisplayMember = "szText";
-                    comboSluzba.Refresh();
-                    if (nSelectIndex != -1)
-                    {
-                        comboSluzba.SelectedValue = nSelectIndex;
-                        textUser.Text = szLastUser;
-                    }
-                    
+                    ++n;
                 }
+                this.comboSluzba.DataSource = dataStore;
+                comboSluzba.ValueMember = "nID";
+                comboSluzba.DisplayMember = "szText";
+                comboSluzba.Refresh();
+                if (nSelectIndex != -1)
+                {
+                    comboSluzba.SelectedValue = nSelectIndex;
+                    textUser.Text = szLastUser;
+                }
+                
                 return true;
             }
             catch (System.Exception ex)

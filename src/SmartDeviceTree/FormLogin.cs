@@ -331,7 +331,7 @@ namespace SmartDeviceTree
                 DataTable dtLogin;
                 DataRow drLogin;
                 string  exePath, szLastUser;
-                int nio;
+                int nSelectIndex;
 
                 object objSource;
 
@@ -352,7 +352,7 @@ namespace SmartDeviceTree
                 }
 
                 szLastUser = "";
-                nio = -1;
+                nSelectIndex = -1;
 
                 for (int i = 0; i < dtLogin.Rows.Count; i++)
                 {
@@ -375,11 +375,11 @@ namespace SmartDeviceTree
 
                     // Only a row whose flag converts to more than 0 supplies the last user,
                     // terminal number and beep. If several rows are flagged, the last one wins,
-                    // both for nio and for these values.
+                    // both for nSelectIndex and for these values.
                     objSource = drLogin[3];
                     if (objSource != null && objSource.ToString().Length > 0 && (Convert.ToInt32(objSource) > 0))
                     {
-                        nio = i;
+                        nSelectIndex = i;
                         objSource = drLogin[2];
                         if (objSource != null && objSource.GetType() == typeof(string))
                         {
@@ -413,11 +413,11 @@ namespace SmartDeviceTree
                 comboSluzba.DisplayMember = "szText";
                 comboSluzba.Refresh();
 
-                if (nio != -1)
+                if (nSelectIndex != -1)
                 {
                     // Setting SelectedValue fires SelectedIndexChanged, which points terminalWS at
                     // the saved service before the user touches anything.
-                    comboSluzba.SelectedValue = nio;
+                    comboSluzba.SelectedValue = nSelectIndex;
                     textUser.Text = szLastUser;
                 }
 

@@ -219,7 +219,6 @@ namespace SmartDeviceTree
 			try
 			{
 				m_szTerminal = "";
-				m_dsMenuTree = new DataSet();
 				Cursor.Current = Cursors.WaitCursor;
 
 				m_dsMenuTree = wsTerminal.BHTGetUserMenu(m_nIDBht, m_szSluzba, m_szUser, m_szHeslo, 0, 0, out m_szTerminal);
@@ -652,7 +651,6 @@ namespace SmartDeviceTree
 			try
 			{
 				string szTerminal = "";
-				m_dsMenuTree = new DataSet();
 				Cursor.Current = Cursors.WaitCursor;
 				wsTerminal.Url = "http://" + szIPAdresa + "/bht260" + szSluzba + "/Service1.asmx" ;
 
